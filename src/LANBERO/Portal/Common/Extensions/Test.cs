@@ -1,0 +1,12 @@
+namespace LANBERO.Portal.Common.Extensions
+{
+    public class Test
+    {
+        /// <summary>
+        /// An empty constructor with no members.
+        /// </summary>
+        public Test()
+        {
+        }
+    }
+}
