@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(LANBERO.Portal.Pages.Shared.Pages_Shared__PortalHeader), @"mvc.1.0.view", @"/Pages/Shared/_PortalHeader.cshtml")]
 
 namespace LANBERO.Portal.Pages.Shared
 {

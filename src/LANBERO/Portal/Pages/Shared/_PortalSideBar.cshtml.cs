@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(LANBERO.Portal.Pages.Shared.Pages_Shared__PortalSideBar), @"mvc.1.0.view", @"/Pages/Shared/_PortalSideBar.cshtml")]
 
 namespace LANBERO.Portal.Pages.Shared
 {

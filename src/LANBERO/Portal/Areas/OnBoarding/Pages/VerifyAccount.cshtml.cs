@@ -10,7 +10,6 @@ using LANBERO.Http;
 using LANBERO.Http.Common.Contexts;
 using LANBERO.Http.Common.Extensions;
 using LANBERO.UI;
-using LANBERO.UI.Interfaces;
 using LANBERO.UI.Models;
 using LANBERO.UI.Models.Enums;
 using ValidationToken = LANBERO.UI.Models.ValidationToken;
