@@ -8,6 +8,10 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using JWTTokenHelper;
 using LANBERO.Api;
+using LANBERO.Shared.DTOs;
+using LANBERO.Shared.DTOs.Stripe;
+using LANBERO.Shared.Models;
+using LANBERO.UI.Models.Views;
 using Microsoft.IdentityModel.Tokens;
 
 var builder = WebApplication.CreateBuilder(args);
@@ -61,6 +65,61 @@ api.MapPost("/authenticate", (Credentials credentials) =>
     return Results.Ok(new { AccessToken = CreateToken(
         [new(ClaimTypes.Name, account.Name), new(ClaimTypes.Email, account.Email)]), RequiresActivation = false });
 });
+
+api.MapPost("/signup", (SignUpViewModel signUp) =>
+{
+    if (string.IsNullOrWhiteSpace(signUp.Name) || string.IsNullOrWhiteSpace(signUp.Email) || string.IsNullOrWhiteSpace(signUp.Password))
+    {
+        return Failure(StatusCodes.Status400BadRequest, "MissingField", "Name, email and password are required.");
+    }
+    lock (data)
+    {
+        if (data.Accounts.Any(account => string.Equals(account.Email, signUp.Email, StringComparison.OrdinalIgnoreCase)))
+        {
+            return Failure(StatusCodes.Status400BadRequest, "EmailTaken", "An account with this email already exists.");
+        }
+        data.Accounts.Add(new Account { Username = signUp.Email, Email = signUp.Email, Name = signUp.Name, Password = signUp.Password });
+    }
+    return Results.Ok();
+});
+
+// A token for an unverified account's sign-up session, which its checkout goes on with.
+api.MapPost("/signup/subscribe/get-token", (Credentials credentials) =>
+{
+    var account = data.Find(credentials.Username, credentials.Password);
+    if (account is null || account.Verified)
+    {
+        return Failure(StatusCodes.Status401Unauthorized, "InvalidCredentials", "No unverified account has these details.");
+    }
+    var session = Guid.NewGuid();
+    data.Sessions[session] = new SignupSession { Account = account };
+    return Results.Ok(new { AccessToken = CreateToken(
+        [new(ClaimTypes.Name, account.Name), new(ClaimTypes.Email, account.Email), new("session", session.ToString())]) });
+});
+
+api.MapGet("/pricing", () => new PaginatedList<PricingDTO> { Items = data.Plans });
+
+// The billing host is not rebuilt: this only records the plan and hands out a payment session
+// for it. Nothing here takes a payment or marks a session paid.
+api.MapPost("/stripe/init", (PaymentSessionRequest request) =>
+{
+    var plan = data.Plans.FirstOrDefault(plan => plan.Id == request.PlanId);
+    if (plan is null || !data.Sessions.TryGetValue(request.SessionId, out var session))
+    {
+        return Results.NotFound();
+    }
+    session.Plan = plan;
+    return Results.Ok(new PaymentSessionResponse
+    {
+        ClientSecret = $"pi_{request.SessionId:N}_secret_{Guid.NewGuid():N}",
+        PublishableKey = app.Configuration["PublishableKey"]
+    });
+});
+
+api.MapPost("/signup/subscribe/payment-summary/{sessionId:guid}", (Guid sessionId) =>
+    data.Sessions.TryGetValue(sessionId, out var session) && session.Plan is { } plan
+        ? Results.Ok(new PaymentSummaryResponse { PlanName = plan.Name, Amount = plan.Price, Currency = plan.Currency, BillingCycle = plan.BillingCycle })
+        : Results.NotFound());
 
 app.Run();
 

@@ -1,4 +1,6 @@
-// Stand-in for the LANBERO API's store: accounts and plans seeded from data.json, kept in memory.
+// Stand-in for the LANBERO API's store: accounts and plans seeded from data.json, and the sign-up
+// sessions of the subscription onboarding, kept in memory.
+using System.Collections.Concurrent;
 using System.Text.Json;
 using LANBERO.Shared.DTOs;
 
@@ -17,11 +19,23 @@ public class Account
     public bool Verified { get; set; }
 }
 
+/// <summary>
+/// An unverified account's sign-up, and the plan that its checkout chose.
+/// </summary>
+public class SignupSession
+{
+    public Account Account { get; set; }
+
+    public PricingDTO Plan { get; set; }
+}
+
 public class StandInData
 {
     public List<Account> Accounts { get; set; } = [];
 
     public List<PricingDTO> Plans { get; set; } = [];
+
+    public ConcurrentDictionary<Guid, SignupSession> Sessions { get; } = new();
 
     public static StandInData Load(string path, JsonSerializerOptions options) =>
         JsonSerializer.Deserialize<StandInData>(File.ReadAllText(path), options)!;

@@ -38,7 +38,7 @@ public class Index : PageModel
 
         HttpRequestContext requestContext = HttpRequestContext.Builder
             .SetUrl($"{LANBEROEndPointsConstants.CLIENT_BASE_ADDRESS}/stripe/init")
-            .SetModel(new PaymentSessionRequest() { SessionId = SessionId })
+            .SetModel(new PaymentSessionRequest() { SessionId = SessionId, PlanId = PlanId })
             .SetClientKey(LANBEROEndPointsConstants.CLIENT_NAME);
 
         // Any failure, thrown or a non-success status, redirects home instead of showing a page

@@ -116,6 +116,7 @@ public class SIgnIn : PageModel
         // Any status other than 200, including other 2xx codes, is handled as a failed sign-in.
         if (response.StatusCode != System.Net.HttpStatusCode.OK)
         { 
+            await CheckRegistrationAllowed();
             // Get Exception type
             var content = await response.HttpResponse.Content.ReadAsStringAsync();
             var exception = JsonConvert.DeserializeObject<DomainProblemDetails>(content);
@@ -178,7 +179,6 @@ public class SIgnIn : PageModel
                 }
             }
 
-            await CheckRegistrationAllowed();
             return Page();
         }
 
