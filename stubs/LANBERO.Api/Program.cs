@@ -42,6 +42,14 @@ IResult Failure(int status, string code, string description, object context = nu
 
 var api = app.MapGroup("/api/v1");
 
+// The signed-in account whose bearer token, issued here, comes with the request.
+Account Caller(HttpRequest request)
+{
+    var token = request.Headers.Authorization.ToString();
+    var email = ClaimsBuilder.AddClaims(token.StartsWith("Bearer ") ? token[7..] : null, false, jwtConfig)?.FindFirst(ClaimTypes.Email)?.Value;
+    return data.Accounts.FirstOrDefault(account => account.Verified && account.Email == email);
+}
+
 // The "view" claim tells the portal which registration to offer; a blank setting offers none.
 api.MapPost("/signup/init", () =>
 {
@@ -62,8 +70,12 @@ api.MapPost("/authenticate", (Credentials credentials) =>
         // The context holds the account's status flags; 1 is UnVerified.
         return Failure(StatusCodes.Status401Unauthorized, "AccountUnverified", "The account has not been verified.", 1);
     }
-    return Results.Ok(new { AccessToken = CreateToken(
-        [new(ClaimTypes.Name, account.Name), new(ClaimTypes.Email, account.Email)]), RequiresActivation = false });
+    var claims = new List<Claim> { new(ClaimTypes.Name, account.Name), new(ClaimTypes.Email, account.Email) };
+    if (account.Subscription is not null)
+    {
+        claims.Add(new(ClaimTypes.Role, "Subscriber"));
+    }
+    return Results.Ok(new { AccessToken = CreateToken(claims), RequiresActivation = false });
 });
 
 api.MapPost("/signup", (SignUpViewModel signUp) =>
@@ -120,6 +132,17 @@ api.MapPost("/signup/subscribe/payment-summary/{sessionId:guid}", (Guid sessionI
     data.Sessions.TryGetValue(sessionId, out var session) && session.Plan is { } plan
         ? Results.Ok(new PaymentSummaryResponse { PlanName = plan.Name, Amount = plan.Price, Currency = plan.Currency, BillingCycle = plan.BillingCycle })
         : Results.NotFound());
+
+api.MapGet("/subscription", (HttpRequest request) => Caller(request) switch
+{
+    null => Results.Unauthorized(),
+    { Subscription: null } => Results.NotFound(),
+    var account => Results.Ok(account.Subscription)
+});
+
+api.MapGet("/invoices", (HttpRequest request) => Caller(request) is { } account
+    ? Results.Ok(new PaginatedList<InvoiceDTO> { Items = account.Invoices })
+    : Results.Unauthorized());
 
 app.Run();
 

@@ -1,4 +1,5 @@
-// Stand-in for the LANBERO API's store: accounts and plans seeded from data.json, and the sign-up
+// Stand-in for the LANBERO API's store: accounts (with their subscriptions and invoices) and plans
+// seeded from data.json, and the sign-up
 // sessions of the subscription onboarding, kept in memory.
 using System.Collections.Concurrent;
 using System.Text.Json;
@@ -17,6 +18,10 @@ public class Account
     public string Password { get; set; }
 
     public bool Verified { get; set; }
+
+    public SubscriptionDTO Subscription { get; set; }
+
+    public List<InvoiceDTO> Invoices { get; set; } = [];
 }
 
 /// <summary>

@@ -9,4 +9,6 @@ public class LANBEROEndPointsConstants
     /// Relative to the named client's base address, so this resolves to "api/v1/pricing".
     /// </summary>
     public const string PRICING_URL = $"{CLIENT_BASE_ADDRESS}/pricing";
+    public const string SUBSCRIPTION_URL = $"{CLIENT_BASE_ADDRESS}/subscription";
+    public const string INVOICES_URL = $"{CLIENT_BASE_ADDRESS}/invoices";
 }
