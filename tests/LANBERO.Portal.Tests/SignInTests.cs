@@ -17,6 +17,8 @@ public class SignInTests(PortalFactory factory) : IClassFixture<PortalFactory>
         Assert.Contains("nk-sidebar", page);
         Assert.Contains("nk-header", page);
         Assert.Contains("nk-footer", page);
+        Assert.Contains("<a href=\"/\" class=\"logo-link nk-sidebar-logo\">", page);
+        Assert.Contains("<a href=\"/\" class=\"logo-link\">", page);
         Assert.Contains("name=\"LoginView.Password\"", page);
         Assert.Contains("href=\"/registration\"", page);
     }

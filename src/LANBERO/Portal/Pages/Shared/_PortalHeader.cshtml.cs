@@ -85,9 +85,9 @@ using Microsoft.AspNetCore.Mvc.RazorPages
         /// </summary>
         public async override global::System.Threading.Tasks.Task ExecuteAsync()
         {
-            // Image paths start with ./ and the menu links with html/, so the browser resolves
-            // them against the current page URL, not the site root. On a nested page they point
-            // into a different folder.
+            // Image paths start at the site root. The menu links start with html/, so the browser
+            // resolves them against the current page URL, and on a nested page they point into a
+            // different folder.
             WriteLiteral(@"<div class=""nk-header is-light nk-header-fixed is-light"">
     <div class=""container-xl wide-xl"">
         <div class=""nk-header-wrap"">
@@ -95,9 +95,9 @@ using Microsoft.AspNetCore.Mvc.RazorPages
                 <a href=""#"" class=""nk-nav-toggle nk-quick-nav-icon"" data-target=""sidebarMenu""><em class=""icon ni ni-menu""></em></a>
             </div>
             <div class=""nk-header-brand d-xl-none"">
-                <a href=""https://localhost:7064"" class=""logo-link"">
-                    <img class=""logo-light logo-img"" src=""./images/logo.png"" srcset=""./images/logo2x.png 2x"" alt=""logo"">
-                    <img class=""logo-dark logo-img"" src=""./images/logo-dark.png"" srcset=""./images/logo-dark2x.png 2x"" alt=""logo-dark"">
+                <a href=""/"" class=""logo-link"">
+                    <img class=""logo-light logo-img"" src=""/images/logo.png"" srcset=""/images/logo2x.png 2x"" alt=""logo"">
+                    <img class=""logo-dark logo-img"" src=""/images/logo-dark.png"" srcset=""/images/logo-dark2x.png 2x"" alt=""logo-dark"">
                 </a>
             </div><!-- .nk-header-brand -->
             <div class=""nk-header-menu is-light"">
@@ -236,7 +236,7 @@ using Microsoft.AspNetCore.Mvc.RazorPages
                                     </li><!-- .chat-item -->
                                     <li class=""chat-item"">
                                         <a class=""c");
-            WriteLiteral("hat-link\" href=\"html/apps-chats.html\">\n                                            <div class=\"chat-media user-avatar\">\n                                                <img src=\"./images/avatar/b-sm.jpg\"");
+            WriteLiteral("hat-link\" href=\"html/apps-chats.html\">\n                                            <div class=\"chat-media user-avatar\">\n                                                <img src=\"/images/avatar/b-sm.jpg\"");
             // The offsets give where the prefix and suffix sit in the view source: 9425 − 9419 =
             // 6, the length of ` alt="`, so the closing quote directly follows the prefix. A value
             // count of 0 means both prefix and suffix are always written, giving alt="". Only a
@@ -261,7 +261,7 @@ using Microsoft.AspNetCore.Mvc.RazorPages
                                     <li class=""chat-item"">
                                         <a class=""chat-link"" href=""html/apps-chats.html"">
                                             <div clas");
-            WriteLiteral("s=\"chat-media user-avatar user-avatar-multiple\">\n                                                <div class=\"user-avatar\">\n                                                    <img src=\"./images/avatar/c-sm.jpg\"");
+            WriteLiteral("s=\"chat-media user-avatar user-avatar-multiple\">\n                                                <div class=\"user-avatar\">\n                                                    <img src=\"/images/avatar/c-sm.jpg\"");
             // Same as the avatar above: the offsets differ by 6, and a count of 0 writes alt="".
             BeginWriteAttribute("alt", " alt=\"", 10660, "\"", 10666, 0);
             EndWriteAttribute();
@@ -289,7 +289,7 @@ using Microsoft.AspNetCore.Mvc.RazorPages
                                     <li class=""chat-item"">
                                         <a class=""chat-link"" href=""html/apps-chats.html"">
                                             <div class=""chat-media user-avatar"">
-                                                <img src=""./images/avatar/a-sm.jpg""");
+                                                <img src=""/images/avatar/a-sm.jpg""");
             // Same empty alt attribute as the other avatars.
             BeginWriteAttribute("alt", " alt=\"", 12316, "\"", 12322, 0);
             EndWriteAttribute();
