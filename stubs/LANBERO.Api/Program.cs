@@ -4,7 +4,6 @@
 using System.IdentityModel.Tokens.Jwt;
 using System.Security.Claims;
 using System.Text;
-using System.Text.Json;
 using System.Text.Json.Serialization;
 using JWTTokenHelper;
 using LANBERO.Api;
@@ -12,13 +11,16 @@ using LANBERO.Shared.DTOs;
 using LANBERO.Shared.DTOs.Stripe;
 using LANBERO.Shared.Models;
 using LANBERO.UI.Models.Views;
+using Microsoft.AspNetCore.Http.Json;
+using Microsoft.Extensions.Options;
 using Microsoft.IdentityModel.Tokens;
 
 var builder = WebApplication.CreateBuilder(args);
 builder.Services.ConfigureHttpJsonOptions(options => options.SerializerOptions.Converters.Add(new JsonStringEnumConverter()));
 var app = builder.Build();
 
-var jsonOptions = new JsonSerializerOptions(JsonSerializerDefaults.Web) { Converters = { new JsonStringEnumConverter() } };
+// data.json is read with the same JSON options as the requests and responses.
+var jsonOptions = app.Services.GetRequiredService<IOptions<JsonOptions>>().Value.SerializerOptions;
 var data = StandInData.Load(Path.Combine(app.Environment.ContentRootPath, "data.json"), jsonOptions);
 var jwtConfig = app.Configuration.GetSection(nameof(JwtConfig)).Get<JwtConfig>()!;
 

@@ -1,6 +1,5 @@
 // Stand-in for the LANBERO API's store: accounts (with their subscriptions and invoices) and plans
-// seeded from data.json, and the sign-up
-// sessions of the subscription onboarding, kept in memory.
+// seeded from data.json, and the sign-up sessions of the subscription onboarding, kept in memory.
 using System.Collections.Concurrent;
 using System.Text.Json;
 using LANBERO.Shared.DTOs;

@@ -1,7 +1,5 @@
 using System.Net;
 using System.Text.RegularExpressions;
-using LANBERO.Api;
-using Microsoft.AspNetCore.Mvc.Testing;
 
 namespace LANBERO.Portal.Tests;
 
@@ -68,7 +66,7 @@ public class OnBoardingTests(PortalFactory factory) : IClassFixture<PortalFactor
     [Fact]
     public async Task UnverifiedSignInWithoutASubscriptionViewGoesToRegistrationComplete()
     {
-        using var blank = new PortalFactory(new WebApplicationFactory<StandInData>().WithWebHostBuilder(builder => builder.UseSetting("SignupView", "")));
+        using var blank = PortalFactory.WithSignupView("");
 
         var response = await PortalFactory.SignInAsync(blank.CreateClient(), "dave@lanbero.test", "Passw0rd!");
 

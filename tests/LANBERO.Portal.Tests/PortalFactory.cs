@@ -19,12 +19,18 @@ public class PortalFactory : IDisposable
     {
     }
 
-    internal PortalFactory(WebApplicationFactory<StandInData> api)
+    private PortalFactory(WebApplicationFactory<StandInData> api)
     {
         Api = api;
         Portal = new WebApplicationFactory<Profile>().WithWebHostBuilder(builder => builder.ConfigureTestServices(services =>
             services.AddHttpClient(LANBEROEndPointsConstants.CLIENT_NAME).ConfigurePrimaryHttpMessageHandler(() => Api.Server.CreateHandler())));
     }
+
+    /// <summary>
+    /// A portal whose stand-in has the given SignupView setting; blank offers no registration.
+    /// </summary>
+    public static PortalFactory WithSignupView(string view) =>
+        new(new WebApplicationFactory<StandInData>().WithWebHostBuilder(builder => builder.UseSetting("SignupView", view)));
 
     public WebApplicationFactory<StandInData> Api { get; }
 

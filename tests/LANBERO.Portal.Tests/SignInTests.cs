@@ -1,6 +1,4 @@
 using System.Net;
-using LANBERO.Api;
-using Microsoft.AspNetCore.Mvc.Testing;
 
 namespace LANBERO.Portal.Tests;
 
@@ -26,7 +24,7 @@ public class SignInTests(PortalFactory factory) : IClassFixture<PortalFactory>
     [Fact]
     public async Task RegistrationIsNotOfferedWhenTheSignupTokenHasNoView()
     {
-        using var blank = new PortalFactory(new WebApplicationFactory<StandInData>().WithWebHostBuilder(builder => builder.UseSetting("SignupView", "")));
+        using var blank = PortalFactory.WithSignupView("");
 
         var page = await blank.CreateClient().GetStringAsync("/sign-in");
 
