@@ -17,7 +17,6 @@ using LANBERO.UI.Models;
 using LANBERO.UI.Models.Enums;
 using LANBERO.UI.Models.Views;
 using ValidationToken = LANBERO.UI.Models.ValidationToken;
-using LANBERO.Portal.ClientExtensions.Extensions;
 
 
 namespace LANBERO.Portal.Areas.OnBoarding.Pages;
@@ -202,26 +201,19 @@ public class SIgnIn : PageModel
     /// </summary>
     protected async Task<bool> AddClaims(string token, bool isPersistent)
     {
-        var authenticationManager = Request.HttpContext;
-            
         var claimsPrincipal = ClaimsBuilder.AddClaims(token, isPersistent, _jwtConfig);
         if (claimsPrincipal == null)
         {
             return false;
         }
-            
-        string exp = claimsPrincipal.Identity.GetValue("exp");
-        long _tokenExpiresSeconds;
-        Int64.TryParse(exp, out _tokenExpiresSeconds);
-        var expiryDate = DateTimeOffset.FromUnixTimeSeconds(_tokenExpiresSeconds);
 
         var authProperties = ClaimsBuilder.GetAuthProperties(claimsPrincipal, isPersistent, token);
         var claimsIdentity = new ClaimsIdentity(claimsPrincipal?.Claims, CookieAuthenticationDefaults.AuthenticationScheme);
 
         // Any pending verification session is dropped before the full session is issued.
-        await authenticationManager.SignOutAsync("Subscription");
+        await Request.HttpContext.SignOutAsync("Subscription");
 
-        await authenticationManager.SignInAsync(CookieAuthenticationDefaults.AuthenticationScheme,
+        await Request.HttpContext.SignInAsync(CookieAuthenticationDefaults.AuthenticationScheme,
             new ClaimsPrincipal(claimsIdentity), authProperties);
         return true;
     }

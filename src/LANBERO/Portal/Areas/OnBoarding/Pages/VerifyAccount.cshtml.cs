@@ -13,7 +13,6 @@ using LANBERO.UI;
 using LANBERO.UI.Models;
 using LANBERO.UI.Models.Enums;
 using ValidationToken = LANBERO.UI.Models.ValidationToken;
-using LANBERO.Portal.ClientExtensions.Extensions;
 
 namespace LANBERO.Portal.Areas.OnBoarding.Pages;
 
