@@ -74,10 +74,10 @@ public class AccountDetails : PageModel
             var principal = ClaimsBuilder.AddClaims(result.ContextResult.AccessToken, true, jwtConfig);
             if (principal is not null)
             {
-                var viewClaims = principal.Claims.FirstOrDefault(x => x.Type == "view");
-                if (viewClaims is not null && string.IsNullOrWhiteSpace(viewClaims.Value) == false)
+                var viewClaim = principal.Claims.FirstOrDefault(x => x.Type == "view");
+                if (viewClaim is not null && string.IsNullOrWhiteSpace(viewClaim.Value) == false)
                 {
-                    this.ViewType = viewClaims.Value;
+                    this.ViewType = viewClaim.Value;
                     return Page();
                 }
             }

@@ -79,13 +79,13 @@ public class SIgnIn : PageModel
 
         // Registration is offered only when the token carries a non-blank "view" claim. Its value
         // becomes RegistrationType.
-        var viewClaims = claimsPrincipal.Claims.FirstOrDefault(x => x.Type == "view");
-        if (viewClaims == null || string.IsNullOrWhiteSpace(viewClaims.Value))
+        var viewClaim = claimsPrincipal.Claims.FirstOrDefault(x => x.Type == "view");
+        if (viewClaim == null || string.IsNullOrWhiteSpace(viewClaim.Value))
         {
             return null;
         }
 
-        RegistrationType = viewClaims.Value;
+        RegistrationType = viewClaim.Value;
         AllowRegistration = true;
 
         return result.ContextResult;
