@@ -10,6 +10,7 @@ using LANBERO.Api;
 using LANBERO.Shared.DTOs;
 using LANBERO.Shared.DTOs.Stripe;
 using LANBERO.Shared.Models;
+using LANBERO.UI.Models.Enums;
 using LANBERO.UI.Models.Views;
 using Microsoft.AspNetCore.Http.Json;
 using Microsoft.Extensions.Options;
@@ -69,8 +70,8 @@ api.MapPost("/authenticate", (Credentials credentials) =>
     }
     if (!account.Verified)
     {
-        // The context holds the account's status flags; 1 is UnVerified.
-        return Failure(StatusCodes.Status401Unauthorized, "AccountUnverified", "The account has not been verified.", 1);
+        // The context holds the account's status flags.
+        return Failure(StatusCodes.Status401Unauthorized, "AccountUnverified", "The account has not been verified.", (int)AccoutActivationStatus.UnVerified);
     }
     var claims = new List<Claim> { new(ClaimTypes.Name, account.Name), new(ClaimTypes.Email, account.Email) };
     if (account.Subscription is not null)
